@@ -1,0 +1,9 @@
+// Stand-in for Unity's Component: a part of a GameObject
+namespace UnityEngine;
+
+public class Component
+{
+	public GameObject gameObject;
+
+	public Transform transform { get { return gameObject.transform; } }
+}

@@ -1,0 +1,7 @@
+// Stand-in for NGUI's UILabel: a text on screen
+using UnityEngine;
+
+public class UILabel : MonoBehaviour
+{
+	public string text;
+}
