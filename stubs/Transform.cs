@@ -6,5 +6,5 @@ public class Transform : Component
 	public Vector3 position;
 	public Quaternion rotation;
 
-	public Quaternion localRotation { get { return rotation; } set { rotation = value; } }
+	public Quaternion localRotation { get { return rotation; } }
 }
