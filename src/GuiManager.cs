@@ -33,6 +33,8 @@ public class GuiManager : ALRORIOSingleton<GuiManager>
 	/// </summary>
 	public void GoBack()
 	{
+		//Nothing shown before it
+		if (previous == null) return;
 		current.SetActive(false);
 		FadeInAShitTone(previous);
 	}

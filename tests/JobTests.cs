@@ -30,6 +30,7 @@ public class JobTests
 	[Fact]
 	public void CreditsBack_GoesBackToThePanelShownBefore()
 	{
+		Assert.StartsWith("shown: MainMenu |", Program.Press("Credits Back"));
 		Program.Press("GuiManager FadeInAShitTone Credits");
 		Assert.StartsWith("shown: MainMenu |", Program.Press("Credits Back"));
 	}
