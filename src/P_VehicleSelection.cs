@@ -44,7 +44,7 @@ public class P_VehicleSelection : GuiALRORIO<P_VehicleSelection>
 	{
 		//Compares the object that has been selected
 		if( ALRORIOSingleton<VehicleSelection>.I.SelectedVehicle == 
-		   ALRORIOSingleton<VehicleSelection>.I.PlayableVehicles[ALRORIOSingleton<VehicleSelection>.I.currentVehicleIndex].gameObject )
+		   ALRORIOSingleton<VehicleSelection>.I.PlayableVehicles[ALRORIOSingleton<VehicleSelection>.I.currentVehicleIndex] )
 		{
 			selectedVehicleText.text = "Selected";
 		}

@@ -15,8 +15,6 @@ public class GameObject
 	public Transform transform;
 	List<Component> components = new List<Component>();
 
-	public GameObject gameObject { get { return this; } }
-
 	public GameObject(string name)
 	{
 		this.name = name;
