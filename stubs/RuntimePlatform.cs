@@ -4,6 +4,5 @@ namespace UnityEngine;
 public enum RuntimePlatform
 {
 	LinuxPlayer,
-	IPhonePlayer,
-	Android
+	IPhonePlayer
 }
